@@ -50,5 +50,5 @@ public class GameObject
 public static class Physics
 {
     public static Collider[] OverlapSphere(Vector3 position, float radius, int layerMask) => GameObject.All.OfType<Collider>()
-        .Where(Each => (layerMask & 1 << Each.gameObject.layer) > 0 && Vector3.Distance(Each.transform.position, position) <= radius).ToArray();
+        .Where(Each => (layerMask & 1 << Each.gameObject.layer) != 0 && Vector3.Distance(Each.transform.position, position) <= radius).ToArray();
 }
